@@ -447,14 +447,14 @@ namespace Schemas {
     [System.Xml.Serialization.XmlTypeAttribute()]
     public class PoemTypeStanza {
         
-        [System.Xml.Serialization.XmlElement()]
-        public ParaType[] v;
-        
         [System.Xml.Serialization.XmlElementAttribute()]
         public TitleType title;
         
         [System.Xml.Serialization.XmlElementAttribute()]
         public ParaType subtitle;
+        
+        [System.Xml.Serialization.XmlElement()]
+        public ParaType[] v;
         
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="http://www.w3.org/XML/1998/namespace")]
         public string lang;
@@ -543,5 +543,227 @@ namespace Schemas {
         a,
         
         image,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.gribuser.ru/xml/fictionbook/2.0/genres")]
+    public enum genreType {
+        
+        sf_history,
+        
+        sf_action,
+        
+        sf_epic,
+        
+        sf_heroic,
+        
+        sf_detective,
+        
+        sf_cyberpunk,
+        
+        sf_space,
+        
+        sf_social,
+        
+        sf_horror,
+        
+        sf_humor,
+        
+        sf_fantasy,
+        
+        sf,
+        
+        det_classic,
+        
+        det_police,
+        
+        det_action,
+        
+        det_irony,
+        
+        det_history,
+        
+        det_espionage,
+        
+        det_crime,
+        
+        det_political,
+        
+        det_maniac,
+        
+        det_hard,
+        
+        thriller,
+        
+        detective,
+        
+        prose_classic,
+        
+        prose_history,
+        
+        prose_contemporary,
+        
+        prose_counter,
+        
+        prose_rus_classic,
+        
+        prose_su_classics,
+        
+        love_contemporary,
+        
+        love_history,
+        
+        love_detective,
+        
+        love_short,
+        
+        love_erotica,
+        
+        adv_western,
+        
+        adv_history,
+        
+        adv_indian,
+        
+        adv_maritime,
+        
+        adv_geo,
+        
+        adv_animal,
+        
+        adventure,
+        
+        child_tale,
+        
+        child_verse,
+        
+        child_prose,
+        
+        child_sf,
+        
+        child_det,
+        
+        child_adv,
+        
+        child_education,
+        
+        children,
+        
+        poetry,
+        
+        dramaturgy,
+        
+        antique_ant,
+        
+        antique_european,
+        
+        antique_russian,
+        
+        antique_east,
+        
+        antique_myths,
+        
+        antique,
+        
+        sci_history,
+        
+        sci_psychology,
+        
+        sci_culture,
+        
+        sci_religion,
+        
+        sci_philosophy,
+        
+        sci_politics,
+        
+        sci_business,
+        
+        sci_juris,
+        
+        sci_linguistic,
+        
+        sci_medicine,
+        
+        sci_phys,
+        
+        sci_math,
+        
+        sci_chem,
+        
+        sci_biology,
+        
+        sci_tech,
+        
+        science,
+        
+        comp_www,
+        
+        comp_programming,
+        
+        comp_hard,
+        
+        comp_soft,
+        
+        comp_db,
+        
+        comp_osnet,
+        
+        computers,
+        
+        ref_encyc,
+        
+        ref_dict,
+        
+        ref_ref,
+        
+        ref_guide,
+        
+        reference,
+        
+        nonf_biography,
+        
+        nonf_publicism,
+        
+        nonf_criticism,
+        
+        design,
+        
+        nonfiction,
+        
+        religion_rel,
+        
+        religion_esoterics,
+        
+        religion_self,
+        
+        religion,
+        
+        humor_anecdote,
+        
+        humor_prose,
+        
+        humor_verse,
+        
+        humor,
+        
+        home_cooking,
+        
+        home_pets,
+        
+        home_crafts,
+        
+        home_entertain,
+        
+        home_health,
+        
+        home_garden,
+        
+        home_diy,
+        
+        home_sport,
+        
+        home_sex,
+        
+        home,
     }
 }
